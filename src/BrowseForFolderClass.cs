@@ -9,6 +9,7 @@ namespace Utility.BrowseForFolder
 		FolderBrowser myFolderBrowser;
 		public string BrowseForFolder(string title)
 		{
+			myFolderBrowser?.Dispose();
 			myFolderBrowser = new FolderBrowser();
 			myFolderBrowser.Description = title;
 			myFolderBrowser.ShowDialog();
