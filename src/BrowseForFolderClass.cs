@@ -4,7 +4,7 @@ using System.Windows.Forms.Design;
 
 namespace Utility.BrowseForFolder
 {
-	public class BrowseForFolderClass : System.Windows.Forms.Design.FolderNameEditor
+	public class BrowseForFolderClass : FolderNameEditor
 	{
 		FolderBrowser myFolderBrowser;
 		public string BrowseForFolder(string title)
